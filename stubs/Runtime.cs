@@ -2,6 +2,7 @@
 // on the caller's thread until it waits for an event or ends; no persistence, tracking, threads or scheduler.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
@@ -121,8 +122,7 @@ namespace System.Workflow.Runtime
             this.waiting.Clear();
             activity.Invoke(e);
             if (activity.Parent is EventDrivenActivity)
-                for (int i = activity.Parent.Activities.Count - 1; i > 0; i--)
-                    this.pending.Insert(0, activity.Parent.Activities[i]);
+                this.pending.InsertRange(0, activity.Parent.Activities.Skip(1));
             this.Run();
         }
 
